@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class MouseController : MonoBehaviour {
+
+    public static MouseController instance;
+    void Awake()
+    {
+        instance = this;
+    }
+}
