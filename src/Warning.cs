@@ -39,7 +39,7 @@ public class Warning : MonoBehaviour {
     {
         // Moves one unit right before spawning, so the rocket appears ahead of the indicator.
         transform.Translate(1f, 0f, 0f);
-        var ro = Instantiate(rocket, transform.position, Quaternion.Euler(new Vector3(0f, 0f, 0f)));
+        Instantiate(rocket, transform.position, Quaternion.Euler(new Vector3(0f, 0f, 0f)));
         Destroy(parrent.gameObject);
     }
     void callSoundWarning()
