@@ -8,7 +8,7 @@ public class Warning : MonoBehaviour {
     public AudioSource audioWarning;
     public AudioClip soundWarning;
     public Transform target;
-    Vector3 pos = new Vector3(0f, 0f, 0f);
+    Vector3 pos = Vector3.zero;
     Vector3 postagetVec3;
     public float dampTime = 0.15f;
     private Vector3 velocity = Vector3.zero;
@@ -39,7 +39,7 @@ public class Warning : MonoBehaviour {
     {
         // Moves one unit right before spawning, so the rocket appears ahead of the indicator.
         transform.Translate(1f, 0f, 0f);
-        Instantiate(rocket, transform.position, Quaternion.Euler(new Vector3(0f, 0f, 0f)));
+        Instantiate(rocket, transform.position, Quaternion.Euler(Vector3.zero));
         Destroy(parrent.gameObject);
     }
     void callSoundWarning()
