@@ -17,7 +17,7 @@ public class Warning : MonoBehaviour {
         pos.z = transform.position.z;
         if(MouseController.instance != null)
         {
-            target = MouseController.instance.gameObject.transform;
+            target = MouseController.instance.transform;
         }
         isMoveTarget = true;
     }
@@ -40,7 +40,7 @@ public class Warning : MonoBehaviour {
         // Moves one unit right before spawning, so the rocket appears ahead of the indicator.
         transform.Translate(1f, 0f, 0f);
         Instantiate(rocket, transform.position, Quaternion.Euler(Vector3.zero));
-        Destroy(parrent.gameObject);
+        Destroy(parrent);
     }
     void callSoundWarning()
     {

@@ -37,7 +37,6 @@ namespace UnityEngine
 	public class GameObject : Object
 	{
 		public Transform transform = new();
-		public GameObject gameObject => this;
 		public T AddComponent<T>() where T : MonoBehaviour, new() => new T { gameObject = this };
 	}
 
